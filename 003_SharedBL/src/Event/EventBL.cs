@@ -220,9 +220,7 @@ namespace Shared.BL.Event
 
             if (string.IsNullOrWhiteSpace(emailAddress))
             {
-                // The parameter name reported here is the name argument, although the check is on
-                // the email address.
-                throw new DTPArgumentException("Please_fill_in_your_email_address", nameof(name));
+                throw new DTPArgumentException("Please_fill_in_your_email_address", nameof(emailAddress));
             }
 
             if (!emailAddress.IsValidEmailAddress())

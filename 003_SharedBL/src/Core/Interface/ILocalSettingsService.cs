@@ -1,0 +1,9 @@
+namespace Shared.Core.Interface
+{
+    public interface ILocalSettingsService
+    {
+        string GetString(LocalSettingsKeys key);
+
+        void SetString(LocalSettingsKeys key, string value);
+    }
+}

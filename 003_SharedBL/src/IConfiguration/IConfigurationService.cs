@@ -1,0 +1,7 @@
+namespace Shared.IConfiguration
+{
+    public interface IConfigurationService
+    {
+        string Name { get; }
+    }
+}

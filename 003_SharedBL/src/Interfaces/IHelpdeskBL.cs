@@ -1,0 +1,9 @@
+namespace Shared.BL.Interfaces
+{
+    using System.Threading.Tasks;
+
+    public interface IHelpdeskBL
+    {
+        Task<bool> SendRequest(string message);
+    }
+}

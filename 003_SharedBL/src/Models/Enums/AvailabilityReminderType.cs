@@ -1,0 +1,9 @@
+namespace Shared.Models.Enums
+{
+    public enum AvailabilityReminderType
+    {
+        None,
+        Daily,
+        Weekly
+    }
+}

@@ -1,0 +1,10 @@
+namespace Shared.Models.Enums
+{
+    public enum EventType
+    {
+        Unknown,
+        Single,
+        Roster,
+        Registration
+    }
+}

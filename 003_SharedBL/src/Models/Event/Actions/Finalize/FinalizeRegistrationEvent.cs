@@ -1,0 +1,14 @@
+namespace Shared.Models.Event.Actions.Finalize
+{
+    using Shared.Models.Event.Detail;
+
+    public class FinalizeRegistrationEvent
+    {
+        public FinalizeRegistrationEvent(EventDetail eventDetail)
+        {
+            OrganizerKey = eventDetail.Organizer?.OrganizerKey;
+        }
+
+        public string OrganizerKey { get; set; }
+    }
+}

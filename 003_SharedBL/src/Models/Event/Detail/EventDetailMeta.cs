@@ -1,0 +1,7 @@
+namespace Shared.Models.Event.Detail
+{
+    public class EventDetailMeta
+    {
+        public string Platform { get; set; }
+    }
+}

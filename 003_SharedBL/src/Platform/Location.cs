@@ -1,0 +1,9 @@
+namespace Platform.ICore.Services.Locations
+{
+    public class Location
+    {
+        public double Latitude { get; set; }
+
+        public double Longitude { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zenriria.Core.BrandSettings
+{
+    using Shared.IConfiguration;
+
+    public class CallySettings : IConfigurationService
+    {
+        public string Name => "Cally";
+    }
+}

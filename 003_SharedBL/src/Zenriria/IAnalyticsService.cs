@@ -1,0 +1,6 @@
+namespace Zenriria.Core.Services
+{
+    public interface IAnalyticsService
+    {
+    }
+}
