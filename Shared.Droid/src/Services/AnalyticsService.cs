@@ -1,0 +1,8 @@
+namespace Shared.Droid.Services
+{
+    using Zenriria.Core.Services;
+
+    public class AnalyticsService : IAnalyticsService
+    {
+    }
+}
