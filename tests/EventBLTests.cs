@@ -7,6 +7,7 @@ namespace Tests
     using Shared.Models.Account;
     using Shared.Models.Enums;
     using Shared.Models.Event.Detail;
+    using Shared.Models.Event.List;
     using Shared.Models.Event.Location;
     using Shared.SAL.Interface;
     using Shared.SAL.Stubs;
@@ -321,7 +322,7 @@ namespace Tests
             var item = (await _app.Resolve<IEventsBL>().GetEvents()).Items.Single(it => it.OrganizerKey == first.Organizer.OrganizerKey);
 
             var notOrganizer = await Assert.ThrowsAsync<DTPException>(() => _eventBL.DeleteEvent(participantEvent));
-            await Assert.ThrowsAsync<DTPException>(() => _eventBL.DeleteEvent((Shared.Models.Event.List.EventListItem)null));
+            await Assert.ThrowsAsync<DTPException>(() => _eventBL.DeleteEvent((EventListItem)null));
             await _eventBL.DeleteEvent(item);
             await _eventBL.DeleteEvent(second);
 
