@@ -342,8 +342,8 @@ namespace Tests
             detail.Organizer.Emailaddress = detail.Participants[0].Emailaddress = "ann@example.com";
             detail.Dates.Add(new EventDate { Date = new DateTime(2027, 1, 8, 18, 0, 0) });
             detail.Dates.Add(new EventDate { Date = new DateTime(2027, 1, 9, 18, 0, 0) });
-            detail.Locations.Add(new EventLocation { Key = "venue-1", Name = "The Long Table" });
-            detail.Locations.Add(new EventLocation { Key = "venue-2", Name = "Canal House Kitchen" });
+            detail.Locations.Add(new EventLocation { Key = "venue-1" });
+            detail.Locations.Add(new EventLocation { Key = "venue-2" });
             detail.AddParticipant(new EventParticipant { Name = "Bob", Emailaddress = "bob@example.com" });
 
             return detail;

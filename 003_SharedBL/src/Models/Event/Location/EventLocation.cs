@@ -9,8 +9,6 @@ namespace Shared.Models.Event.Location
 
         public string Key { get; set; }
 
-        public string Name { get; set; }
-
         public bool IsFinal { get; set; }
 
         /// <summary>
