@@ -31,8 +31,7 @@ namespace Cally.Droid
 
 		public override IEnumerable<Assembly> GetViewModelAssemblies()
 		{
-			var viewModelAssemblies = base.GetViewModelAssemblies();
-			var assemblies = viewModelAssemblies.ToList();
+			var assemblies = base.GetViewModelAssemblies().ToList();
 			assemblies.Add(typeof(ActionBarActivityViewModel).Assembly);
 			return assemblies;
 		}
