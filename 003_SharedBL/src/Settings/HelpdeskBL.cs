@@ -15,9 +15,9 @@ namespace Shared.BL.Settings
         private readonly IHelpdeskSAL _helpdeskSAL;
         private readonly IConfigurationService _configurationService;
 
-        public HelpdeskBL(IAccountBL AccountBL, IHelpdeskSAL helpdeskSAL, IConfigurationService configurationService)
+        public HelpdeskBL(IAccountBL accountBL, IHelpdeskSAL helpdeskSAL, IConfigurationService configurationService)
         {
-            this._accountBL = AccountBL;
+            this._accountBL = accountBL;
             this._helpdeskSAL = helpdeskSAL;
             _configurationService = configurationService;
         }
