@@ -367,7 +367,7 @@ namespace Shared.BL.Event
             return await GetEvent(eventDetail);
         }
 
-        public async Task<EventDetail> EditChatMessage(EventDetail eventDetail, Models.Event.Detail.EventMessage message)
+        public async Task<EventDetail> EditChatMessage(EventDetail eventDetail, EventMessage message)
         {
             // The access check runs before the null check on message, so CanEditMessage receives
             // the message unchecked.
